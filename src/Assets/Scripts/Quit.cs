@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Quit : MonoBehaviour {
+	public GameObject pauseScreen;
 
 	// Use this for initialization
 	void Start () {
