@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Quit : MonoBehaviour {
+public class Quit : MonoBehaviour {
 	public GameObject pauseScreen;
 
 	// Use this for initialization
