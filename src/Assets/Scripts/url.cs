@@ -13,7 +13,6 @@ public class url : MonoBehaviour {
 	}
 
 	public void talkGo(){
-		string url = "http://plus.kakao.com/home/examplechannel";
-		Application.OpenURL(url);
+		Application.OpenURL("http://plus.kakao.com/home/examplechannel");
 	}
 }
